@@ -74,6 +74,10 @@ namespace CalmeRia
             btnCopyFiles = new Button();
             parrotControlEllipse1 = new ReaLTaiizor.Controls.ParrotControlEllipse();
             parrotControlEllipse2 = new ReaLTaiizor.Controls.ParrotControlEllipse();
+            menuStrip1 = new MenuStrip();
+            fileToolStripMenuItem = new ToolStripMenuItem();
+            aboutToolStripMenuItem = new ToolStripMenuItem();
+            exitToolStripMenuItem = new ToolStripMenuItem();
             nightPanel1.SuspendLayout();
             HelpMenu.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)pictureBox2).BeginInit();
@@ -94,6 +98,7 @@ namespace CalmeRia
             ((System.ComponentModel.ISupportInitialize)pictureBox4).BeginInit();
             Error.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)pictureBox5).BeginInit();
+            menuStrip1.SuspendLayout();
             SuspendLayout();
             // 
             // openFileDialog1
@@ -248,7 +253,6 @@ namespace CalmeRia
             txtDestinationDirectory.Font = new Font("Segoe UI", 12F);
             txtDestinationDirectory.Location = new Point(15, 18);
             txtDestinationDirectory.Name = "txtDestinationDirectory";
-            txtDestinationDirectory.PlaceholderText = "Choose a file or folder";
             txtDestinationDirectory.Size = new Size(375, 24);
             txtDestinationDirectory.TabIndex = 41;
             txtDestinationDirectory.TextChanged += txtDestinationDirectory_TextChanged_1;
@@ -287,7 +291,6 @@ namespace CalmeRia
             txtSourceDirectory.Font = new Font("Segoe UI", 12F);
             txtSourceDirectory.Location = new Point(15, 18);
             txtSourceDirectory.Name = "txtSourceDirectory";
-            txtSourceDirectory.PlaceholderText = "Choose a file or folder";
             txtSourceDirectory.Size = new Size(375, 24);
             txtSourceDirectory.TabIndex = 41;
             txtSourceDirectory.TextChanged += txtSourceDirectory_TextChanged;
@@ -505,7 +508,7 @@ namespace CalmeRia
             label10.Location = new Point(0, 2);
             label10.Margin = new Padding(2, 0, 2, 0);
             label10.Name = "label10";
-            label10.Size = new Size(463, 19);
+            label10.Size = new Size(463, 22);
             label10.TabIndex = 3;
             label10.Text = "Total Files: 0";
             label10.TextAlign = ContentAlignment.MiddleCenter;
@@ -645,15 +648,48 @@ namespace CalmeRia
             parrotControlEllipse2.CornerRadius = 10;
             parrotControlEllipse2.EffectedControl = lostSeparator1;
             // 
+            // menuStrip1
+            // 
+            menuStrip1.Items.AddRange(new ToolStripItem[] { fileToolStripMenuItem });
+            menuStrip1.Location = new Point(0, 0);
+            menuStrip1.Name = "menuStrip1";
+            menuStrip1.Size = new Size(584, 24);
+            menuStrip1.TabIndex = 14;
+            menuStrip1.Text = "menuStrip1";
+            // 
+            // fileToolStripMenuItem
+            // 
+            fileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { aboutToolStripMenuItem, exitToolStripMenuItem });
+            fileToolStripMenuItem.Name = "fileToolStripMenuItem";
+            fileToolStripMenuItem.Size = new Size(37, 20);
+            fileToolStripMenuItem.Text = "File";
+            fileToolStripMenuItem.Click += fileToolStripMenuItem_Click;
+            // 
+            // aboutToolStripMenuItem
+            // 
+            aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
+            aboutToolStripMenuItem.Size = new Size(107, 22);
+            aboutToolStripMenuItem.Text = "About";
+            aboutToolStripMenuItem.Click += aboutToolStripMenuItem_Click;
+            // 
+            // exitToolStripMenuItem
+            // 
+            exitToolStripMenuItem.Name = "exitToolStripMenuItem";
+            exitToolStripMenuItem.Size = new Size(107, 22);
+            exitToolStripMenuItem.Text = "Exit";
+            exitToolStripMenuItem.Click += exitToolStripMenuItem_Click;
+            // 
             // Form1
             // 
             AutoScaleDimensions = new SizeF(7F, 17F);
             AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new Size(584, 634);
+            Controls.Add(menuStrip1);
             Controls.Add(nightPanel1);
             Controls.Add(Pages);
             FormBorderStyle = FormBorderStyle.FixedSingle;
             Icon = (Icon)resources.GetObject("$this.Icon");
+            MainMenuStrip = menuStrip1;
             Margin = new Padding(4, 5, 4, 5);
             MaximizeBox = false;
             MaximumSize = new Size(600, 675);
@@ -687,7 +723,10 @@ namespace CalmeRia
             ((System.ComponentModel.ISupportInitialize)pictureBox4).EndInit();
             Error.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)pictureBox5).EndInit();
+            menuStrip1.ResumeLayout(false);
+            menuStrip1.PerformLayout();
             ResumeLayout(false);
+            PerformLayout();
         }
 
 
@@ -737,5 +776,9 @@ namespace CalmeRia
         private TextBox txtDestinationDirectory;
         private PictureBox btnSelectDest;
         private RJProgressBar progressBar;
+        private MenuStrip menuStrip1;
+        private ToolStripMenuItem fileToolStripMenuItem;
+        private ToolStripMenuItem aboutToolStripMenuItem;
+        private ToolStripMenuItem exitToolStripMenuItem;
     }
 }

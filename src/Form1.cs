@@ -18,6 +18,8 @@ namespace CalmeRia
         public string[] sourceFileList;
         public string Source = "";
         public string Destination = "";
+        // Bytes copied so far in the whole run; CopyFilesAsync runs once per folder of a tree.
+        private long copiedSize;
 
         private void Form1_Load(object? sender, EventArgs e)
         {
@@ -72,6 +74,7 @@ namespace CalmeRia
             {
                 string sourceDirectory = txtSourceDirectory.Text;
                 string destinationDirectory = txtDestinationDirectory.Text;
+                copiedSize = 0;
 
 
                 ConditionalDisplay.SelectedTab = InProgress;
@@ -266,8 +269,6 @@ namespace CalmeRia
             // Example: 45 files give Ceiling(45 / 20) = 3 batches of 20, 20 and 5. An empty array
             // gives 0 batches, so nothing is copied and no progress is posted.
             int batches = (int)Math.Ceiling((double)totalFiles / batchSize);
-
-            long copiedSize = 0;
 
             // The count matches batchSize. Each batch is awaited before the next starts, so no
             // more than 20 copies ever contend for it.
@@ -547,14 +548,14 @@ namespace CalmeRia
         {
             string destinationDirectory = txtDestinationDirectory.Text;
 
-            // ArgumentList quotes the path, so folders with spaces open correctly.
+            // The path is quoted, so folders with spaces open correctly.
             if (Directory.Exists(destinationDirectory))
             {
                 Process launchFolder = new()
                 {
                     StartInfo = new ProcessStartInfo
                     {
-                        ArgumentList = { destinationDirectory },
+                        Arguments = "\"" + destinationDirectory + "\"",
                         FileName = "explorer.exe",
                     },
                 };
