@@ -341,6 +341,7 @@ namespace CalmeRia
             chkSourceFolder.TabIndex = 38;
             chkSourceFolder.Text = "Source is folder";
             chkSourceFolder.UseVisualStyleBackColor = true;
+            chkSourceFolder.CheckedChanged += chkSourceFolder_CheckedChanged;
             // 
             // label16
             // 

@@ -119,7 +119,18 @@ namespace CalmeRia
 
                         // CopyDirectory runs on a pool thread, so its progress updates reach the
                         // controls only through BeginInvoke.
-                        await Task.Run(() => CopyDirectory(sourceDirectory, destinationDirectory));
+                        try
+                        {
+                            await Task.Run(() => CopyDirectory(sourceDirectory, destinationDirectory));
+                        }
+                        catch (Exception ex)
+                        {
+                            label9.Text = ex.Message;
+                            this.ConditionalDisplay.SelectedTab = Error;
+                            btnCopyFiles.Text = "Restart Process";
+                            btnCopyFiles.Enabled = true;
+                            return;
+                        }
                         this.ConditionalDisplay.SelectedTab = Complete;
                         btnCopyFiles.Text = "Copy Another File";
                         btnCopyFiles.Enabled = true;
@@ -158,7 +169,18 @@ namespace CalmeRia
                     }
 
 
-                    await Task.Run(() => CopyFiles(sourceFileList, destinationDirectory));
+                    try
+                    {
+                        await Task.Run(() => CopyFiles(sourceFileList, destinationDirectory));
+                    }
+                    catch (Exception ex)
+                    {
+                        label9.Text = ex.Message;
+                        this.ConditionalDisplay.SelectedTab = Error;
+                        btnCopyFiles.Text = "Restart Process";
+                        btnCopyFiles.Enabled = true;
+                        return;
+                    }
 
                     this.ConditionalDisplay.SelectedTab = Complete;
                     btnCopyFiles.Text = "Copy Another File";
@@ -250,6 +272,12 @@ namespace CalmeRia
 
         }
 
+        private void chkSourceFolder_CheckedChanged(object sender, EventArgs e)
+        {
+            // A source chosen for the other mode no longer matches, so it must be chosen again.
+            txtSourceDirectory.Text = "";
+        }
+
         private void button2_Click(object sender, EventArgs e)
         {
             txtDestinationDirectory.Text = "";
@@ -300,6 +328,12 @@ namespace CalmeRia
                     // When a semaphore slot is free, WaitAsync completes at once. CopyFileAsync
                     // has no other await, so the file is fully written before this call returns.
                     copyTasks[i] = CopyFileAsync(sourceFilePath, destinationFilePath, semaphore);
+                    // A file that failed has no destination to measure and posts no progress
+                    // step; its error ends the run after this batch.
+                    if (copyTasks[i].IsFaulted)
+                    {
+                        continue;
+                    }
 
                     //delay to account for windows file locking when a file has just been written to
                     Thread.Sleep(200);
@@ -363,7 +397,7 @@ namespace CalmeRia
                 Console.WriteLine("Copied file: " + sourceFilePath + " to " + destinationFilePath);
 
                 // The slot is released on both the success and the failure path, so a failing file
-                // does not keep it. Errors go only to the console and are not rethrown.
+                // does not keep it. Errors are logged to the console and rethrown.
                 semaphore.Release();
             }
             catch (Exception ex)
@@ -371,6 +405,7 @@ namespace CalmeRia
                 // Handle exceptions or log errors as needed
                 Console.WriteLine("Error copying file " + sourceFilePath + ": " + ex.Message);
                 semaphore.Release();
+                throw;
             }
         }
 
@@ -442,7 +477,7 @@ namespace CalmeRia
         {
             string fileSize = null;
             if (bytes >= 1099511627776)
-                fileSize = (bytes.ToString()) + " b";
+                fileSize = (bytes / 1099511627776).ToString() + " TB";
             else if (bytes >= 1073741824)
                 fileSize = (bytes / 1073741824).ToString() + " GB";
             else if (bytes >= 1048576)

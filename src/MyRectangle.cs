@@ -36,12 +36,12 @@ class MyRectangle
             grPath.AddRectangle(new RectangleF( x, y, width, height));
             return;
         }
-        // Right and bottom corner squares are placed from width and height and end one unit inside
-        // them: width 100, radius 10 puts the top-right square at 79..99.
+        // Right and bottom corner squares are placed from x + width and y + height and end one unit
+        // inside them: x 0, width 100, radius 10 puts the top-right square at 79..99.
         RectangleF topLeftArc = new RectangleF(x, y, 2 * radius, 2 * radius);
-        RectangleF topRightArc = new RectangleF(width - 2 * radius - 1, y, 2 * radius, 2 * radius);
-        RectangleF bottomLeftArc = new RectangleF( x, height - 2 * radius - 1, 2 * radius, 2 * radius);
-        RectangleF bottomRightArc = new RectangleF(width - 2 * radius - 1, height - 2 * radius - 1, 2 * radius, 2 * radius);
+        RectangleF topRightArc = new RectangleF(x + width - 2 * radius - 1, y, 2 * radius, 2 * radius);
+        RectangleF bottomLeftArc = new RectangleF( x, y + height - 2 * radius - 1, 2 * radius, 2 * radius);
+        RectangleF bottomRightArc = new RectangleF(x + width - 2 * radius - 1, y + height - 2 * radius - 1, 2 * radius, 2 * radius);
         
         // Start angles 180, 270, 0, 90 with 90-degree sweeps run clockwise, so each arc continues
         // where the last one ended.
@@ -75,6 +75,6 @@ class MyRectangle
     public float Radius
     {
         get { return radius; }
-        set { radius = value; }
+        set { radius = value; grPath = new MyRectangle(width, height, value, x, y).Path; }
     }
 }

@@ -181,6 +181,29 @@ namespace CalmeRia.Tests
         }
 
         [Fact]
+        public void FileThatCannotBeReadShowsAnErrorInFolderAndFileCopies()
+        {
+            string first = NewFile(@"photos/a.txt", 300);
+            string locked = NewFile(@"photos/b.txt", 400);
+            string destination = NewFolder("backup");
+
+            using (new FileStream(locked, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            {
+                Choose(Path.Combine(root, "photos"), destination, 2, 700);
+                ClickCopy();
+                Assert.Equal("Error", Page);
+                Assert.Contains(locked, Find<Label>("label9").Text);
+                ClickCopy();
+
+                ChooseFiles(NewFolder("files"), first, locked);
+                ClickCopy();
+                Assert.Equal("Error", Page);
+                Assert.Contains(locked, Find<Label>("label9").Text);
+                Assert.Equal("Restart Process", CopyButton.Text);
+            }
+        }
+
+        [Fact]
         public void StartingAgainClearsTheFormAfterCompletionAndAfterAnError()
         {
             string file = NewFile(@"one/a.txt", 30);
@@ -217,7 +240,9 @@ namespace CalmeRia.Tests
             Assert.Equal("FilesSelected", Page);
             Assert.Equal(Color.FromArgb(95, 62, 187), CopyButton.BackColor);
 
-            source.Text = "";
+            // A source chosen as a folder is cleared when the box is unticked.
+            Find<CheckBox>("chkSourceFolder").Checked = false;
+            Assert.Equal("", source.Text);
             Assert.False(CopyButton.Enabled);
             Assert.Equal("NoneSelected", Page);
             Assert.Equal(Color.FromArgb(239, 241, 245), CopyButton.BackColor);
