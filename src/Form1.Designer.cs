@@ -255,7 +255,7 @@ namespace CalmeRia
             txtDestinationDirectory.Name = "txtDestinationDirectory";
             txtDestinationDirectory.Size = new Size(375, 24);
             txtDestinationDirectory.TabIndex = 41;
-            txtDestinationDirectory.TextChanged += txtDestinationDirectory_TextChanged_1;
+            txtDestinationDirectory.TextChanged += txtDestinationDirectory_TextChanged;
             // 
             // btnSelectDest
             // 
@@ -267,7 +267,7 @@ namespace CalmeRia
             btnSelectDest.SizeMode = PictureBoxSizeMode.CenterImage;
             btnSelectDest.TabIndex = 40;
             btnSelectDest.TabStop = false;
-            btnSelectDest.Click += button2_Click;
+            btnSelectDest.Click += btnSelectDest_Click;
             // 
             // groupboxBorderRadius1
             // 
@@ -305,7 +305,7 @@ namespace CalmeRia
             btnSelectSrc.SizeMode = PictureBoxSizeMode.CenterImage;
             btnSelectSrc.TabIndex = 40;
             btnSelectSrc.TabStop = false;
-            btnSelectSrc.Click += button1_Click;
+            btnSelectSrc.Click += btnSelectSrc_Click;
             // 
             // label5
             // 

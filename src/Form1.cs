@@ -222,7 +222,7 @@ namespace CalmeRia
         }
 
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnSelectSrc_Click(object sender, EventArgs e)
         {
             // The field is cleared first, so cancelling the dialog leaves no source and the copy
             // button disabled.
@@ -278,7 +278,7 @@ namespace CalmeRia
             txtSourceDirectory.Text = "";
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnSelectDest_Click(object sender, EventArgs e)
         {
             txtDestinationDirectory.Text = "";
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
@@ -515,7 +515,7 @@ namespace CalmeRia
         private void txtSourceDirectory_TextChanged(object sender, EventArgs e)
         {
             // Copying is enabled only when both text boxes are non-empty.
-            // txtDestinationDirectory_TextChanged_1 applies the same rule from the other side.
+            // txtDestinationDirectory_TextChanged applies the same rule from the other side.
             if (txtSourceDirectory.Text.Length > 0)
             {
                 label10.Text = $"Total Files: {TotalFiles.ToString()} ({SizeConversion(TotalSize)})";
@@ -539,7 +539,7 @@ namespace CalmeRia
             }
         }
 
-        private void txtDestinationDirectory_TextChanged_1(object sender, EventArgs e)
+        private void txtDestinationDirectory_TextChanged(object sender, EventArgs e)
         {
             if (txtDestinationDirectory.Text.Length > 0)
             {

@@ -50,7 +50,7 @@ namespace CalmeRia.Tests
             return Directory.CreateDirectory(Path.Combine(root, relativePath)).FullName;
         }
 
-        /// <summary>What button1_Click and button2_Click do after their dialogs.</summary>
+        /// <summary>What btnSelectSrc_Click and btnSelectDest_Click do after their dialogs.</summary>
         private void Choose(string source, string destination, int files, long size)
         {
             form.TotalFiles = files;
