@@ -159,8 +159,7 @@ namespace CalmeRia
                         // in the destination folder.
                         if (File.Exists(Path.Combine(destinationDirectory, Path.GetFileName(sourceFileList[i]))))
                         {
-                            string error = Path.GetFileName(sourceFileList[i]) + " File Already Exists";
-                            label9.Text = error;
+                            label9.Text = Path.GetFileName(sourceFileList[i]) + " File Already Exists";
                             this.ConditionalDisplay.SelectedTab = Error;
                             btnCopyFiles.Text = "Restart Process";
                             btnCopyFiles.Enabled = true;
@@ -258,13 +257,11 @@ namespace CalmeRia
                     {
                         var temp = new string[5];
                         Array.Copy(sourceFiles, temp, 5);
-                        string mystring = String.Join(",", temp);
-                        txtSourceDirectory.Text = mystring + " ...";
+                        txtSourceDirectory.Text = String.Join(",", temp) + " ...";
                     }
                     else
                     {
-                        string mystring = String.Join(",", sourceFiles);
-                        txtSourceDirectory.Text = mystring;
+                        txtSourceDirectory.Text = String.Join(",", sourceFiles);
                     }
 
                 }
@@ -298,9 +295,9 @@ namespace CalmeRia
             // gives 0 batches, so nothing is copied and no progress is posted.
             int batches = (int)Math.Ceiling((double)totalFiles / batchSize);
 
-            // The count matches batchSize. Each batch is awaited before the next starts, so no
-            // more than 20 copies ever contend for it.
-            SemaphoreSlim semaphore = new SemaphoreSlim(20);
+            // The count is batchSize. Each batch is awaited before the next starts, so no more
+            // than batchSize copies ever contend for it.
+            SemaphoreSlim semaphore = new SemaphoreSlim(batchSize);
             // Process files in batches
             List<Task> tasks = new List<Task>();
             for (int batch = 0; batch < batches; batch++)
@@ -346,16 +343,13 @@ namespace CalmeRia
                         DisplayTotalFiles -= 1;
                         long fileSize = new FileInfo(destinationFilePath).Length;
                         copiedSize = copiedSize + fileSize;
-                        label11.Text = "Name: " + fileName.ToString();
+                        label11.Text = "Name: " + fileName;
 
-                        label13.Text = $"Items Remaining: {DisplayTotalFiles.ToString()}/{TotalFiles.ToString()} ({SizeConversion(TotalSize - copiedSize)})";
+                        label13.Text = $"Items Remaining: {DisplayTotalFiles}/{TotalFiles} ({SizeConversion(TotalSize - copiedSize)})";
 
                         // Example: TotalFiles 40 with DisplayTotalFiles 30 gives 10 / 40 = 0.25,
                         // which P0 shows as "25%".
-                        string percentageString = $"{((decimal)(TotalFiles - DisplayTotalFiles) / TotalFiles):P0}";
-
-
-                        label14.Text = percentageString;
+                        label14.Text = $"{((decimal)(TotalFiles - DisplayTotalFiles) / TotalFiles):P0}";
                     });
                 }
 
@@ -518,7 +512,7 @@ namespace CalmeRia
             // txtDestinationDirectory_TextChanged applies the same rule from the other side.
             if (txtSourceDirectory.Text.Length > 0)
             {
-                label10.Text = $"Total Files: {TotalFiles.ToString()} ({SizeConversion(TotalSize)})";
+                label10.Text = $"Total Files: {TotalFiles} ({SizeConversion(TotalSize)})";
                 if (txtDestinationDirectory.Text.Length > 0)
                 {
                     btnCopyFiles.Enabled = true;

@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Reflection.Emit;
 using System.Windows.Forms;
 
 namespace CalmeRia
